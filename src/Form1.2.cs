@@ -40,6 +40,8 @@ namespace RebuildSuperDataSet
                 // Stored so that a later call with sentFromRdBtn set can redo the count for this
                 // cluster.
                 prevSelectedCluster = sp;
+                // Written by Save list, Copy and Record as the base cluster.
+                firstCluster = sp;
                 // The cluster goes to showProtein_DS1 instead of being counted here.
                 showProtein_DS1(sp);
             }
@@ -61,7 +63,7 @@ namespace RebuildSuperDataSet
                     sp = prevSelectedCluster;
                 }
 
-                // Set on every multi-dataset run, including reruns for the stored cluster.
+                // Set on every run, including reruns for the stored cluster.
                 firstCluster = sp;
                 // No space is inserted, so cluster 3 shows as "Cluster3".
                 lblSelectedCluster.Text = "Cluster" + sp.ToString();
@@ -1550,7 +1552,7 @@ namespace RebuildSuperDataSet
                                 }
                             }
                             //-----
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Same")
                             {
                                 // int.Parse(tmp1) runs only after every word branch for tmp1
                                 // failed. A word in tmp1 reaches this point when a number in tmp2
@@ -1561,7 +1563,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds1]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Not same")
                             {
                                 // DS2 must equal tmp1's number; the slot follows DS4.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == sp && data[n].CLS_ds4 != sp)
@@ -1574,7 +1576,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Not seen")
                             {
                                 // The tally goes to slot sp; DS4 must be -1.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == sp && data[n].CLS_ds4 == -1)
@@ -1582,7 +1584,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds1]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; DS4 must equal tmp3's number.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == sp && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -1590,7 +1592,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds1]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Same")
                             {
                                 // The slot follows DS3, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 != sp && data[n].CLS_ds4 == sp)
@@ -1603,7 +1605,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Not same")
                             {
                                 // With rdBtnSub2 checked the DS3 label fills the slot; otherwise
                                 // the DS4 label does.
@@ -1630,7 +1632,7 @@ namespace RebuildSuperDataSet
                                     }
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Not seen")
                             {
                                 // DS4 must be -1; the slot follows DS3, which may also be -1.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 != sp && data[n].CLS_ds4 == -1)
@@ -1643,7 +1645,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The slot follows DS3; DS4 must equal tmp3's number.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 != sp && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -1656,7 +1658,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Same")
                             {
                                 // DS3 must be -1; the tally goes to slot sp.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == -1 && data[n].CLS_ds4 == sp)
@@ -1664,7 +1666,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds1]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Not same")
                             {
                                 // The slot follows DS4, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == -1 && data[n].CLS_ds4 != sp)
@@ -1677,7 +1679,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Not seen")
                             {
                                 // DS3 and DS4 must be -1; the tally goes to slot sp.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == -1 && data[n].CLS_ds4 == -1)
@@ -1685,7 +1687,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds1]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; DS4 must equal tmp3's number.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == -1 && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -1693,7 +1695,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds1]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Same")
                             {
                                 // The tally goes to slot sp; DS3 must equal tmp2's number.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == int.Parse(tmp2) && data[n].CLS_ds4 == sp)
@@ -1701,7 +1703,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds1]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not same")
                             {
                                 // The slot follows DS4, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == int.Parse(tmp2) && data[n].CLS_ds4 != sp)
@@ -1714,7 +1716,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not seen")
                             {
                                 // The tally goes to slot sp; DS4 must be -1.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == int.Parse(tmp2) && data[n].CLS_ds4 == -1)
@@ -1722,7 +1724,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds1]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; all three numbers only filter.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == int.Parse(tmp1) && data[n].CLS_ds3 == int.Parse(tmp2) && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -2431,7 +2433,7 @@ namespace RebuildSuperDataSet
                                 }
                             }
                             //-----
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Same")
                             {
                                 // Reached only when no word branch for tmp1 matched; a word here
                                 // makes int.Parse throw FormatException. The tally goes to slot
@@ -2441,7 +2443,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Not same")
                             {
                                 // DS1 must equal tmp1's number; the slot follows DS4.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == sp && data[n].CLS_ds4 != sp)
@@ -2454,7 +2456,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Not seen")
                             {
                                 // The tally goes to slot sp; DS4 must be -1.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == sp && data[n].CLS_ds4 == -1)
@@ -2462,7 +2464,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; DS4 must equal tmp3's number.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == sp && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -2470,7 +2472,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Same")
                             {
                                 // The slot follows DS3, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 != sp && data[n].CLS_ds4 == sp)
@@ -2483,7 +2485,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Not same")
                             {
                                 // With rdBtnSub2 checked the DS3 label fills the slot; otherwise
                                 // the DS4 label does.
@@ -2510,7 +2512,7 @@ namespace RebuildSuperDataSet
                                     }
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Not seen")
                             {
                                 // DS4 must be -1; the slot follows DS3, which may also be -1.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 != sp && data[n].CLS_ds4 == -1)
@@ -2523,7 +2525,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The slot follows DS3; DS4 must equal tmp3's number.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 != sp && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -2536,7 +2538,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Same")
                             {
                                 // DS3 must be -1; the tally goes to slot sp.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == -1 && data[n].CLS_ds4 == sp)
@@ -2544,7 +2546,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Not same")
                             {
                                 // The slot follows DS4, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == -1 && data[n].CLS_ds4 != sp)
@@ -2557,7 +2559,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Not seen")
                             {
                                 // DS3 and DS4 must be -1; the tally goes to slot sp.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == -1 && data[n].CLS_ds4 == -1)
@@ -2565,7 +2567,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; DS4 must equal tmp3's number.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == -1 && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -2573,7 +2575,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Same")
                             {
                                 // The tally goes to slot sp; DS3 must equal tmp2's number.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == int.Parse(tmp2) && data[n].CLS_ds4 == sp)
@@ -2581,7 +2583,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not same")
                             {
                                 // The slot follows DS4, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == int.Parse(tmp2) && data[n].CLS_ds4 != sp)
@@ -2594,7 +2596,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not seen")
                             {
                                 // The tally goes to slot sp; DS4 must be -1.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == int.Parse(tmp2) && data[n].CLS_ds4 == -1)
@@ -2602,7 +2604,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; all three numbers only filter.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds3 == int.Parse(tmp2) && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -3310,7 +3312,7 @@ namespace RebuildSuperDataSet
                                 }
                             }
                             //-----
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Same")
                             {
                                 // Reached only when no word branch for tmp1 matched; a word here
                                 // makes int.Parse throw FormatException. The tally goes to slot
@@ -3320,7 +3322,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Not same")
                             {
                                 // DS1 must equal tmp1's number; the slot follows DS4.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == sp && data[n].CLS_ds4 != sp)
@@ -3333,7 +3335,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Not seen")
                             {
                                 // The tally goes to slot sp; DS4 must be -1.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == sp && data[n].CLS_ds4 == -1)
@@ -3341,7 +3343,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; DS4 must equal tmp3's number.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == sp && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -3349,7 +3351,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Same")
                             {
                                 // The slot follows DS2, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 != sp && data[n].CLS_ds4 == sp)
@@ -3362,7 +3364,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Not same")
                             {
                                 // With rdBtnSub2 checked the DS2 label fills the slot; otherwise
                                 // the DS4 label does.
@@ -3389,7 +3391,7 @@ namespace RebuildSuperDataSet
                                     }
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Not seen")
                             {
                                 // DS4 must be -1; the slot follows DS2, which may also be -1.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 != sp && data[n].CLS_ds4 == -1)
@@ -3402,7 +3404,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The slot follows DS2; DS4 must equal tmp3's number.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 != sp && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -3415,7 +3417,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Same")
                             {
                                 // DS2 must be -1; the tally goes to slot sp.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == -1 && data[n].CLS_ds4 == sp)
@@ -3423,7 +3425,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Not same")
                             {
                                 // The slot follows DS4, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == -1 && data[n].CLS_ds4 != sp)
@@ -3436,7 +3438,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Not seen")
                             {
                                 // DS2 and DS4 must be -1; the tally goes to slot sp.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == -1 && data[n].CLS_ds4 == -1)
@@ -3444,7 +3446,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; DS4 must equal tmp3's number.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == -1 && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -3452,7 +3454,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Same")
                             {
                                 // The tally goes to slot sp; DS2 must equal tmp2's number.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == int.Parse(tmp2) && data[n].CLS_ds4 == sp)
@@ -3460,7 +3462,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not same")
                             {
                                 // The slot follows DS4, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == int.Parse(tmp2) && data[n].CLS_ds4 != sp)
@@ -3473,7 +3475,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not seen")
                             {
                                 // The tally goes to slot sp; DS4 must be -1.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == int.Parse(tmp2) && data[n].CLS_ds4 == -1)
@@ -3481,7 +3483,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; all three numbers only filter.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == int.Parse(tmp2) && data[n].CLS_ds4 == int.Parse(tmp3))
@@ -4189,7 +4191,7 @@ namespace RebuildSuperDataSet
                                 }
                             }
                             //-----
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Same")
                             {
                                 // Reached only when no word branch for tmp1 matched; a word here
                                 // makes int.Parse throw FormatException. The tally goes to slot
@@ -4199,7 +4201,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Not same")
                             {
                                 // DS1 must equal tmp1's number; the slot follows DS3.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == sp && data[n].CLS_ds3 != sp)
@@ -4212,7 +4214,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && tmp3 == "Not seen")
                             {
                                 // The tally goes to slot sp; DS3 must be -1.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == sp && data[n].CLS_ds3 == -1)
@@ -4220,7 +4222,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; DS3 must equal tmp3's number.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == sp && data[n].CLS_ds3 == int.Parse(tmp3))
@@ -4228,7 +4230,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Same")
                             {
                                 // The slot follows DS2, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 != sp && data[n].CLS_ds3 == sp)
@@ -4241,7 +4243,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Not same")
                             {
                                 // With rdBtnSub2 checked the DS2 label fills the slot; otherwise
                                 // the DS3 label does.
@@ -4268,7 +4270,7 @@ namespace RebuildSuperDataSet
                                     }
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && tmp3 == "Not seen")
                             {
                                 // DS3 must be -1; the slot follows DS2, which may also be -1.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 != sp && data[n].CLS_ds3 == -1)
@@ -4281,7 +4283,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not same" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The slot follows DS2; DS3 must equal tmp3's number.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 != sp && data[n].CLS_ds3 == int.Parse(tmp3))
@@ -4294,7 +4296,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Same")
                             {
                                 // DS2 must be -1; the tally goes to slot sp.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == -1 && data[n].CLS_ds3 == sp)
@@ -4302,7 +4304,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Not same")
                             {
                                 // The slot follows DS3, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == -1 && data[n].CLS_ds3 != sp)
@@ -4315,7 +4317,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && tmp3 == "Not seen")
                             {
                                 // DS2 and DS3 must be -1; the tally goes to slot sp.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == -1 && data[n].CLS_ds3 == -1)
@@ -4323,7 +4325,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && tmp2 == "Not seen" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && tmp2 == "Not seen" && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; DS3 must equal tmp3's number.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == -1 && data[n].CLS_ds3 == int.Parse(tmp3))
@@ -4331,7 +4333,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Same")
                             {
                                 // The tally goes to slot sp; DS2 must equal tmp2's number.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == int.Parse(tmp2) && data[n].CLS_ds3 == sp)
@@ -4339,7 +4341,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not same")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not same")
                             {
                                 // The slot follows DS3, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == int.Parse(tmp2) && data[n].CLS_ds3 != sp)
@@ -4352,7 +4354,7 @@ namespace RebuildSuperDataSet
                                         cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not seen")
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && tmp3 == "Not seen")
                             {
                                 // The tally goes to slot sp; DS3 must be -1.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == int.Parse(tmp2) && data[n].CLS_ds3 == -1)
@@ -4360,7 +4362,7 @@ namespace RebuildSuperDataSet
                                     cntOverlappingCLS[data[n].CLS_ds4]++;
                                 }
                             }
-                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= sp && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
+                            else if (int.Parse(tmp1) > 0 && int.Parse(tmp1) <= clusterNum && int.Parse(tmp2) > 0 && int.Parse(tmp2) <= clusterNum && int.Parse(tmp3) > 0 && int.Parse(tmp3) <= clusterNum)
                             {
                                 // The tally goes to slot sp; all three numbers only filter.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == int.Parse(tmp1) && data[n].CLS_ds2 == int.Parse(tmp2) && data[n].CLS_ds3 == int.Parse(tmp3))

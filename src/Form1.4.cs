@@ -291,16 +291,5 @@ namespace RebuildSuperDataSet {
             // SetText puts one Unicode text block on the clipboard, replacing what was there.
             Clipboard.SetText(outStr);
         }
-
-        /// <summary>
-        /// 使用中のリソースをすべてクリーンアップします。
-        /// </summary>
-        /// <param name="disposing">マネージド リソースが破棄される場合 true、破棄されない場合は false です。</param>
-        protected override void Dispose(bool disposing) {
-            if (disposing && (components != null)) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -52,6 +52,100 @@ namespace RebuildSuperDataSet
         // REngineの解放処理
         REngine engine;
 
+        // シート（setNoの番号で引く）
+        DataTable[] tbl;
+
+        // 判定中の検体
+        MySubject subject = new MySubject();
+
+        // 計算用Graph座標原点と描画位置
+        GraphPoint O;
+        Point pnt;
+
+        // プロテインListBox
+        ListBox lstBxProtein;
+
+        // Y軸最大値の縮小、拡大、既定値メニュー
+        ToolStripMenuItem menuSetYMaxMinus;
+        ToolStripMenuItem menuSetYMaxPlus;
+        ToolStripMenuItem menuSetYMaxDefault;
+
+        //**************************************************************
+        //  REngineを入手する（初回に作り、engineに保持する）
+        //**************************************************************
+        private bool rEngineGet(out REngine rEngine)
+        {
+            if (engine == null) engine = REngine.GetEngines().FirstOrDefault();
+            rEngine = engine;
+            return rEngine != null;
+        }
+
+        //**************************************************************
+        //  REngineの解放
+        //**************************************************************
+        private void form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (engine != null)
+            {
+                engine.Dispose();
+                engine = null;
+            }
+        }
+
+        //**************************************************************
+        //  データセット番号の表示文字列
+        //**************************************************************
+        private string getStrDataSetIdx(int dataSetIdx)
+        {
+            return "DS-" + dataSetIdx.ToString();
+        }
+
+        //**************************************************************
+        //  refreshDgvTableが書く行数
+        //**************************************************************
+        private int dgvWholeResultRows()
+        {
+            int rows = 0;
+            foreach (MyProtein protein in dicProtein.Values)
+            {
+                if (protein == null) continue;
+                foreach (MyProteinCluster c in protein.MyClusterTable)
+                {
+                    if (c == null) break;
+                    if (c.MyDataSetTable[0] == null) continue;
+                    for (int dataSetIdx = 1; dataSetIdx < dicDataSetInfo.Count + 1; dataSetIdx++)
+                    {
+                        if (dataSetIdx != subject.SubjectCluster[dataSetIdx - 1]
+                        && c.MyDataSetTable[dataSetIdx - 1] != null
+                        && c.MyDataSetTable[subject.SubjectCluster[dataSetIdx - 1]] != null)
+                        {
+                            rows++;
+                        }
+                    }
+                }
+            }
+            return rows;
+        }
+
+        //**************************************************************
+        //  refreshDgvTableが書くクラスタ列（dataSetIdx*2+1, dataSetIdx*2+2, baseDataSet列）を用意する
+        //**************************************************************
+        private void applyDgvBaseDS(DataGridView dgv)
+        {
+            while (dgv.ColumnCount < dicDataSetInfo.Count * 2 + 5)
+            {
+                dgv.Columns.Add("ColumnDS" + dgv.ColumnCount.ToString(), "Cluster");
+            }
+        }
+
+        //**************************************************************
+        //  pntの位置に点を描く（1:Pen_Point, 0:Pen_Trace）
+        //**************************************************************
+        private void ShowGraph(int mode)
+        {
+            graph.Graphics_Dest.DrawEllipse(mode == 1 ? graph.Pen_Point : graph.Pen_Trace, pnt.X - 2, pnt.Y - 2, 4, 4);
+        }
+
         //--------------------------------------------------------------
         //                  描画処理系 関数
         //--------------------------------------------------------------

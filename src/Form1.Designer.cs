@@ -26,7 +26,7 @@ namespace RebuildSuperDataSet
         /// デザイナー サポートに必要なメソッドです。このメソッドの内容を
         /// コード エディターで変更しないでください。
         /// </summary>
-        private void InitializeComponent()
+        private void InitializeComponentDesigner()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.picBoxBullsEye = new System.Windows.Forms.PictureBox();
@@ -132,10 +132,6 @@ namespace RebuildSuperDataSet
             this.picBoxBullsEye.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.picBoxBullsEye.TabIndex = 52;
             this.picBoxBullsEye.TabStop = false;
-            this.picBoxBullsEye.Paint += new System.Windows.Forms.PaintEventHandler(this.picBoxBullsEye_Paint);
-            this.picBoxBullsEye.MouseDown += new System.Windows.Forms.MouseEventHandler(this.picBoxBullsEye_MouseDown);
-            this.picBoxBullsEye.MouseMove += new System.Windows.Forms.MouseEventHandler(this.picBoxBullsEye_MouseMove);
-            this.picBoxBullsEye.MouseUp += new System.Windows.Forms.MouseEventHandler(this.picBoxBullsEye_MouseUp);
             // 
             // menuStrip1
             // 
@@ -178,14 +174,14 @@ namespace RebuildSuperDataSet
             this.menuSaveList.Name = "menuSaveList";
             this.menuSaveList.Size = new System.Drawing.Size(180, 22);
             this.menuSaveList.Text = "Save gene list";
-            this.menuSaveList.Click += new System.EventHandler(this.saveGeneList_Click);
+            this.menuSaveList.Click += new System.EventHandler(this.menuSaveProteinList_Click);
             // 
             // menuExit
             // 
             this.menuExit.Name = "menuExit";
             this.menuExit.Size = new System.Drawing.Size(180, 22);
             this.menuExit.Text = "Exit";
-            this.menuExit.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            this.menuExit.Click += new System.EventHandler(this.menuExit_Click);
             // 
             // menuEdit
             // 
@@ -203,7 +199,7 @@ namespace RebuildSuperDataSet
             this.menuCopyList.Name = "menuCopyList";
             this.menuCopyList.Size = new System.Drawing.Size(172, 22);
             this.menuCopyList.Text = "Copy gene list";
-            this.menuCopyList.Click += new System.EventHandler(this.copyGeneList_Click);
+            this.menuCopyList.Click += new System.EventHandler(this.menuCopyList_Click);
             // 
             // menuSetYAxis
             // 
@@ -211,14 +207,14 @@ namespace RebuildSuperDataSet
             this.menuSetYAxis.Name = "menuSetYAxis";
             this.menuSetYAxis.Size = new System.Drawing.Size(172, 22);
             this.menuSetYAxis.Text = "Set Y axis";
-            this.menuSetYAxis.Click += new System.EventHandler(this.setYAxisToolStripMenuItem_Click);
+            this.menuSetYAxis.Click += new System.EventHandler(this.menuSetGrphYAxis_Click);
             // 
             // menuSearchProtein
             // 
             this.menuSearchProtein.Name = "menuSearchProtein";
             this.menuSearchProtein.Size = new System.Drawing.Size(172, 22);
             this.menuSearchProtein.Text = "Search protein";
-            this.menuSearchProtein.Click += new System.EventHandler(this.searchProtein_Click);
+            this.menuSearchProtein.Click += new System.EventHandler(this.menuSearchProtein_Click);
             // 
             // menuAppendAdd
             // 
@@ -226,7 +222,7 @@ namespace RebuildSuperDataSet
             this.menuAppendAdd.ShowShortcutKeys = false;
             this.menuAppendAdd.Size = new System.Drawing.Size(172, 22);
             this.menuAppendAdd.Text = "Append to list";
-            this.menuAppendAdd.Click += new System.EventHandler(this.appendToList_Click);
+            this.menuAppendAdd.Click += new System.EventHandler(this.menuDataAppend_Click);
             // 
             // toolToolStripMenuItem
             // 
@@ -253,21 +249,21 @@ namespace RebuildSuperDataSet
             this.menuAppendStart.ShowShortcutKeys = false;
             this.menuAppendStart.Size = new System.Drawing.Size(294, 22);
             this.menuAppendStart.Text = "Append start to new list (backup the current list)";
-            this.menuAppendStart.Click += new System.EventHandler(this.appendStart_Click);
+            this.menuAppendStart.Click += new System.EventHandler(this.menuDataAppend_Click);
             // 
             // menuAppendStop
             // 
             this.menuAppendStop.Name = "menuAppendStop";
             this.menuAppendStop.Size = new System.Drawing.Size(294, 22);
             this.menuAppendStop.Text = "Terminate append and store the list";
-            this.menuAppendStop.Click += new System.EventHandler(this.appendTerminate_Click);
+            this.menuAppendStop.Click += new System.EventHandler(this.menuDataAppend_Click);
             // 
             // menuCreateSuperDS
             // 
             this.menuCreateSuperDS.Name = "menuCreateSuperDS";
             this.menuCreateSuperDS.Size = new System.Drawing.Size(294, 22);
             this.menuCreateSuperDS.Text = "Regenerate super dataset csv file";
-            this.menuCreateSuperDS.Click += new System.EventHandler(this.createSuperDataSet_Click);
+            this.menuCreateSuperDS.Click += new System.EventHandler(this.menuCreateSuperDS_Click);
             // 
             // toolStripSeparator5
             // 
@@ -381,7 +377,7 @@ namespace RebuildSuperDataSet
             this.btnProteinList.TabIndex = 53;
             this.btnProteinList.Text = "Display protein list selected Bullseye cluster";
             this.btnProteinList.UseVisualStyleBackColor = true;
-            this.btnProteinList.Click += new System.EventHandler(this.showProteinList_Click);
+            this.btnProteinList.Click += new System.EventHandler(this.btnProteinList_Click);
             // 
             // rdBtnSub3
             // 
@@ -392,7 +388,7 @@ namespace RebuildSuperDataSet
             this.rdBtnSub3.Size = new System.Drawing.Size(14, 13);
             this.rdBtnSub3.TabIndex = 53;
             this.rdBtnSub3.UseVisualStyleBackColor = true;
-            this.rdBtnSub3.CheckedChanged += new System.EventHandler(this.rdBtnSub_CheckedChanged);
+            this.rdBtnSub3.CheckedChanged += new System.EventHandler(this.rdBtn_CheckedChanged);
             // 
             // rdBtnSub2
             // 
@@ -403,7 +399,7 @@ namespace RebuildSuperDataSet
             this.rdBtnSub2.Size = new System.Drawing.Size(14, 13);
             this.rdBtnSub2.TabIndex = 52;
             this.rdBtnSub2.UseVisualStyleBackColor = true;
-            this.rdBtnSub2.CheckedChanged += new System.EventHandler(this.rdBtnSub_CheckedChanged);
+            this.rdBtnSub2.CheckedChanged += new System.EventHandler(this.rdBtn_CheckedChanged);
             // 
             // rdBtnSub1
             // 
@@ -415,7 +411,7 @@ namespace RebuildSuperDataSet
             this.rdBtnSub1.TabIndex = 51;
             this.rdBtnSub1.TabStop = true;
             this.rdBtnSub1.UseVisualStyleBackColor = true;
-            this.rdBtnSub1.CheckedChanged += new System.EventHandler(this.rdBtnSub_CheckedChanged);
+            this.rdBtnSub1.CheckedChanged += new System.EventHandler(this.rdBtn_CheckedChanged);
             // 
             // cmbBxSub3
             // 
@@ -725,7 +721,7 @@ namespace RebuildSuperDataSet
             this.btnResultClose.TabIndex = 22;
             this.btnResultClose.Text = "c l o s e";
             this.btnResultClose.UseVisualStyleBackColor = true;
-            this.btnResultClose.Click += new System.EventHandler(this.close_Click);
+            this.btnResultClose.Click += new System.EventHandler(this.btnResultClose_Click);
             // 
             // panel1
             // 

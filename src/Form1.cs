@@ -244,7 +244,6 @@ namespace RebuildSuperDataSet
 				string[] f = parser_count.ReadFields();//skip first line
 
 				clusterNum = 0;
-				f = parser_count.ReadFields();
 
 				while (!parser_count.EndOfData)
 				{
@@ -683,6 +682,73 @@ namespace RebuildSuperDataSet
 				}
 			}
 			pnlResultData.Visible = true;
+			menuSaveList.Visible = true;
+			menuData.Visible = true;
+			menuCopyList.Visible = true;
+		}
+
+		/******************************************************************
+		 * btnProteinList_Click：ブルズアイの条件に合うプロテインを一覧にする
+		 ******************************************************************/
+		private void btnProteinList_Click(object sender, EventArgs e)
+		{
+			if (prevSelectedCluster == -1) return;
+
+			int baseDS;
+			if (rdBtnBaseDS1.Checked) baseDS = 1; else if (rdBtnBaseDS2.Checked) baseDS = 2; else if (rdBtnBaseDS3.Checked) baseDS = 3; else baseDS = 4;
+			// The compared datasets are the other loaded ones in ascending order, the ones that
+			// cmbBxSub1..3 stand for.
+			ComboBox[] cmbBx = { cmbBxSub1, cmbBxSub2, cmbBxSub3 };
+			Label[] lblCondition = { lblResConditionDS1, lblResConditionDS2, lblResConditionDS3, lblResConditionDS4 };
+			string[] condition = { "", "", "", "" };
+			int k = 0;
+			for (int ds = 1; ds < 5; ds++)
+			{
+				if (ds == baseDS) condition[ds - 1] = "Base";
+				else if (ds <= datasetNum) condition[ds - 1] = cmbBx[k++].Text;
+			}
+
+			dataGridView1.Rows.Clear();
+			int cnt = 0;
+			// Stops before the spare trailing slot of data.
+			for (int i = 0; i < data.Length - 1; i++)
+			{
+				int[] cls = { data[i].CLS_ds1, data[i].CLS_ds2, data[i].CLS_ds3, data[i].CLS_ds4 };
+				double[][] tmt = { data[i].TMT_ds1, data[i].TMT_ds2, data[i].TMT_ds3, data[i].TMT_ds4 };
+				bool match = cls[baseDS - 1] == prevSelectedCluster;
+				for (int ds = 1; ds < datasetNum + 1 && match; ds++)
+				{
+					int c = cls[ds - 1];
+					// Same: equals the picked cluster; Not same: differs (-1 too); Not seen: -1;
+					// a number N: equals N.
+					if (condition[ds - 1] == "Same") match = c == prevSelectedCluster;
+					else if (condition[ds - 1] == "Not same") match = c != prevSelectedCluster;
+					else if (condition[ds - 1] == "Not seen") match = c == -1;
+					else if (condition[ds - 1] != "Base") match = c == int.Parse(condition[ds - 1]);
+				}
+				if (!match) continue;
+				dataGridView1.Rows.Add();
+				for (int t = 1; t < TMT_Number + 1; t++) dataGridView1[3 + t, cnt].Value = tmt[baseDS - 1][t - 1].ToString();
+				dataGridView1[0, cnt].Value = string.Format("{0,3}", cnt + 1);
+				dataGridView1[1, cnt].Value = data[i].GENE;
+				dataGridView1[2, cnt].Value = string.Format("{0,2}", cls[baseDS - 1]);
+				dataGridView1[3, cnt].Value = data[i].DESCRIPTOR;
+				cnt++;
+			}
+
+			lblResDatasetNum.Text = "Number of datasets: " + datasetNum.ToString();
+			lblResClusterNum.Text = "Number of clusters: " + clusterNum.ToString();
+			lblResBaseDS.Text = "Base-DS: DS-" + baseDS.ToString() + ", Cluster" + prevSelectedCluster.ToString();
+			txtBxResDS1.Text = txtBxMemoDS1.Text;
+			txtBxResDS2.Text = txtBxMemoDS2.Text;
+			txtBxResDS3.Text = txtBxMemoDS3.Text;
+			txtBxResDS4.Text = txtBxMemoDS4.Text;
+			for (int ds = 0; ds < 4; ds++) lblCondition[ds].Text = condition[ds];
+
+			pnlResultData.Visible = true;
+			menuSaveList.Visible = true;
+			menuData.Visible = true;
+			menuCopyList.Visible = true;
 		}
 	}
 }
