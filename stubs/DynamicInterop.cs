@@ -21,11 +21,11 @@ namespace DynamicInterop
 
     public static class NativeDll
     {
-        public static string DllDirectory { get; private set; }
+        static string dllDirectory;
 
         public static bool SetDllDirectory(string path)
         {
-            DllDirectory = path;
+            dllDirectory = path;
             return true;
         }
     }
