@@ -34,9 +34,9 @@ namespace RebuildSuperDataSet
             if (datasetNum == 1)
             {
                 // Tag.ToString() throws NullReferenceException on a null Tag, and int.Parse throws
-                // FormatException on text that is not an integer. This path never consults
-                // sentFromRdBtn, so the cast needs sender to be a PictureBox every time.
-                sp = int.Parse(((PictureBox)sender).Tag.ToString());
+                // FormatException on text that is not an integer. A redraw from another control
+                // (the condition boxes reset by Set Y-axis) keeps the stored cluster.
+                sp = sender is PictureBox ? int.Parse(((PictureBox)sender).Tag.ToString()) : prevSelectedCluster;
                 // Stored so that a later call with sentFromRdBtn set can redo the count for this
                 // cluster.
                 prevSelectedCluster = sp;

@@ -122,6 +122,7 @@ namespace RebuildSuperDataSet.Tests
         public void SetYAxisRedrawsOnTheNewRangeAutoScalesAndCancelKeeps()
         {
             Form1 form = Open(Csv(One));
+            Call(form, "picBox_Click", Ctl<PictureBox>(form, "pictureBox2"));   // a shown list is redrawn too
             var graph = Ctl<PictureBox>(form, "pictureBox1");
             Bitmap before = (Bitmap)graph.Image.Clone();
             Action<Form> range = f => { var d = (Form2)f; d.numUpDwnMin.Value = -1; d.numUpDwnMax.Value = 2; d.DialogResult = DialogResult.OK; };
