@@ -1413,15 +1413,15 @@ namespace RebuildSuperDataSet
                             }
                             else if (tmp1 == "Not seen" && tmp2 == "Not same" && tmp3 == "Same")
                             {
-                                // Every match here lands in slot 0.
+                                // The slot follows DS3, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds1 == sp && data[n].CLS_ds2 == -1 && data[n].CLS_ds3 != sp && data[n].CLS_ds4 == sp)
                                 {
-                                    if (data[n].CLS_ds2 == -1)
+                                    if (data[n].CLS_ds3 == -1)
                                     {
                                         cntOverlappingCLS[0]++;
                                     }
                                     else
-                                        cntOverlappingCLS[data[n].CLS_ds2]++;
+                                        cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
                             else if (tmp1 == "Not seen" && tmp2 == "Not same" && tmp3 == "Not same")
@@ -2294,15 +2294,15 @@ namespace RebuildSuperDataSet
                             }
                             else if (tmp1 == "Not seen" && tmp2 == "Not same" && tmp3 == "Same")
                             {
-                                // Every match here lands in slot 0.
+                                // The slot follows DS3, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds2 == sp && data[n].CLS_ds1 == -1 && data[n].CLS_ds3 != sp && data[n].CLS_ds4 == sp)
                                 {
-                                    if (data[n].CLS_ds1 == -1)
+                                    if (data[n].CLS_ds3 == -1)
                                     {
                                         cntOverlappingCLS[0]++;
                                     }
                                     else
-                                        cntOverlappingCLS[data[n].CLS_ds1]++;
+                                        cntOverlappingCLS[data[n].CLS_ds3]++;
                                 }
                             }
                             else if (tmp1 == "Not seen" && tmp2 == "Not same" && tmp3 == "Not same")
@@ -3173,15 +3173,15 @@ namespace RebuildSuperDataSet
                             }
                             else if (tmp1 == "Not seen" && tmp2 == "Not same" && tmp3 == "Same")
                             {
-                                // Every match here lands in slot 0.
+                                // The slot follows DS2, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds3 == sp && data[n].CLS_ds1 == -1 && data[n].CLS_ds2 != sp && data[n].CLS_ds4 == sp)
                                 {
-                                    if (data[n].CLS_ds1 == -1)
+                                    if (data[n].CLS_ds2 == -1)
                                     {
                                         cntOverlappingCLS[0]++;
                                     }
                                     else
-                                        cntOverlappingCLS[data[n].CLS_ds1]++;
+                                        cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
                             else if (tmp1 == "Not seen" && tmp2 == "Not same" && tmp3 == "Not same")
@@ -4052,15 +4052,15 @@ namespace RebuildSuperDataSet
                             }
                             else if (tmp1 == "Not seen" && tmp2 == "Not same" && tmp3 == "Same")
                             {
-                                // Every match here lands in slot 0.
+                                // The slot follows DS2, with -1 mapped to slot 0.
                                 if (data[n].CLS_ds4 == sp && data[n].CLS_ds1 == -1 && data[n].CLS_ds2 != sp && data[n].CLS_ds3 == sp)
                                 {
-                                    if (data[n].CLS_ds1 == -1)
+                                    if (data[n].CLS_ds2 == -1)
                                     {
                                         cntOverlappingCLS[0]++;
                                     }
                                     else
-                                        cntOverlappingCLS[data[n].CLS_ds1]++;
+                                        cntOverlappingCLS[data[n].CLS_ds2]++;
                                 }
                             }
                             else if (tmp1 == "Not seen" && tmp2 == "Not same" && tmp3 == "Not same")

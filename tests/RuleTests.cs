@@ -42,8 +42,18 @@ namespace RebuildSuperDataSet.Tests
                     string[] cond = others.Select((d, i) => items[k / (int)Math.Pow(6, i) % 6]).ToArray();
                     for (int i = 0; i < others.Length; i++) Get<ComboBox>(form, "cmbBxSub" + (i + 1)).SelectedIndex = Array.IndexOf(items, cond[i]);
                     Call(form, "cmbBxSub_SelectedIndexChanged", Get<ComboBox>(form, "cmbBxSub1"));
-                    int expected = genes.Count(g => cls[g][b - 1] == sp && others.Select((d, i) => Meets(cls[g][d - 1], cond[i], sp)).All(x => x));
+                    var met = genes.Where(g => cls[g][b - 1] == sp && others.Select((d, i) => Meets(cls[g][d - 1], cond[i], sp)).All(x => x)).ToList();
+                    int expected = met.Count;
                     string total = Get<Label>(form, "lblTicY1").Text;
+                    // With one Not same, each protein is counted in the slot of its cluster there (0: not seen).
+                    int ns = Array.IndexOf(cond, "Not same");
+                    if (ns >= 0 && ns == Array.LastIndexOf(cond, "Not same"))
+                    {
+                        var slots = new int[4];
+                        foreach (int g in met) slots[Math.Max(0, cls[g][others[ns] - 1])]++;
+                        if (Clipboard.GetText() != string.Concat(slots.Select(c => c + "\n")))
+                            fails.Add("base " + b + " " + string.Join("/", cond) + ": slots " + string.Join(",", slots) + ", bullseye " + Clipboard.GetText().Replace("\n", ","));
+                    }
                     Call(form, "btnProteinList_Click");
                     int rows = Get<DataGridView>(form, "dataGridView1").Rows.Count;
                     if (total != "- " + expected || rows != expected)
