@@ -239,18 +239,20 @@ namespace RebuildSuperDataSet
 				superDSFile = Path.GetFileName(ofd.FileName);
 				// The first pass only finds the highest cluster id, which sets the size of the
 				// per-cluster arrays before the data is read.
-				TextFieldParser parser_count = new TextFieldParser(ofd.FileName, Encoding.ASCII);
-				parser_count.SetDelimiters(",");
-				string[] f = parser_count.ReadFields();//skip first line
-
-				clusterNum = 0;
-
-				while (!parser_count.EndOfData)
+				using (TextFieldParser parser_count = new TextFieldParser(ofd.FileName, Encoding.ASCII))
 				{
-					f = parser_count.ReadFields();
-					if (int.Parse(f[3]) > clusterNum){ clusterNum = int.Parse(f[3]); }
+					parser_count.SetDelimiters(",");
+					string[] f = parser_count.ReadFields();//skip first line
+
+					clusterNum = 0;
+
+					while (!parser_count.EndOfData)
+					{
+						f = parser_count.ReadFields();
+						if (int.Parse(f[3]) > clusterNum){ clusterNum = int.Parse(f[3]); }
+					}
+					parser_count.Dispose();
 				}
-				parser_count.Dispose();
 
 				sentFromRdBtn = false;
 				prevSelectedCluster = -1;
@@ -261,114 +263,115 @@ namespace RebuildSuperDataSet
 				tmtMaxMin = new TMTMaxAndMin[clusterNum];
 				for(int i = 0; i < clusterNum; i++) {tmtMaxMin[i] = new TMTMaxAndMin();}
 
-				TextFieldParser parser = new TextFieldParser(ofd.FileName, Encoding.ASCII);
-				parser.SetDelimiters(",");
-				string[] rows = parser.ReadFields();//ファイルの先頭行を読み捨てる
-
-				data = new VisHTSData[1];
-				TMT_Number = -1;
-				datasetNum = -1;
-				List<string> geneSets = new List<string>();
-
-				while (!parser.EndOfData)
+				using (TextFieldParser parser = new TextFieldParser(ofd.FileName, Encoding.UTF8))
 				{
-					rows = parser.ReadFields();
+					parser.SetDelimiters(",");
+					string[] rows = parser.ReadFields();//ファイルの先頭行を読み捨てる
 
-					// Cluster ids in the file are 1-based. They index tmtMaxMin and gCls as
-					// iCluster - 1, so a cluster of 0 or above clusterNum falls outside those
-					// arrays.
-					int iCluster = int.Parse(rows[3]);
+					data = new VisHTSData[1];
+					TMT_Number = -1;
+					datasetNum = -1;
+					List<string> geneSets = new List<string>();
 
-					// The time-point count is fixed from the first data row: every column after
-					// the four leading ones is taken as a time point. Later rows are assumed to
-					// have the same width.
-					if (TMT_Number == -1){ TMT_Number = rows.Length - 4; }
-
-					for(int i = 4; i < TMT_Number + 4; i++)
+					while (!parser.EndOfData)
 					{
-						if (double.Parse(rows[i]) > tmtMaxMin[iCluster - 1].MAX) tmtMaxMin[iCluster - 1].MAX = double.Parse(rows[i]);
-						if (double.Parse(rows[i]) < tmtMaxMin[iCluster - 1].MIN) tmtMaxMin[iCluster - 1].MIN = double.Parse(rows[i]);
-					}
-					// The dataset number is the last character of column 1, so only single-digit
-					// dataset numbers 1 to 9 are read. For example, "ABC_id_DS2" gives j = 2.
-					int j = int.Parse(rows[1].Substring(rows[1].Length - 1));
-					if (j > datasetNum) datasetNum = j;
+						rows = parser.ReadFields();
 
-					// Drops that last digit and then "_id_DS" to get the gene key, so "ABC_id_DS2"
-					// becomes "ABC". Rows from different datasets that share a key are merged into
-					// one VisHTSData entry.
-					string gene = rows[1].Remove(rows[1].Length-1).Replace("_id_DS","");
-					if (!geneSets.Contains(gene)){
-						geneSets.Add(gene);
-						// A new gene is added at the spare slot, and the array then grows by one
-						// to keep a spare slot at the end.
-						data[cnt] = new VisHTSData();
-						data[cnt].GENE = gene;
-						data[cnt].DESCRIPTOR = rows[2];
-						if(j==1)
+						// Cluster ids in the file are 1-based. They index tmtMaxMin and gCls as
+						// iCluster - 1, so a cluster of 0 or above clusterNum falls outside those
+						// arrays.
+						int iCluster = int.Parse(rows[3]);
+
+						// The time-point count is fixed from the first data row: every column after
+						// the four leading ones is taken as a time point. Later rows are assumed to
+						// have the same width.
+						if (TMT_Number == -1){ TMT_Number = rows.Length - 4; }
+
+						for(int i = 4; i < TMT_Number + 4; i++)
 						{
-							data[cnt].CLS_ds1 = int.Parse(rows[3]);
-							// Room for at most 10 time points per dataset. Only the first
-							// TMT_Number entries are filled.
-							data[cnt].TMT_ds1 = new double[10];
-							for (int i = 0; i < TMT_Number; i++) { data[cnt].TMT_ds1[i] = double.Parse(rows[4 + i]); }
+							if (double.Parse(rows[i]) > tmtMaxMin[iCluster - 1].MAX) tmtMaxMin[iCluster - 1].MAX = double.Parse(rows[i]);
+							if (double.Parse(rows[i]) < tmtMaxMin[iCluster - 1].MIN) tmtMaxMin[iCluster - 1].MIN = double.Parse(rows[i]);
 						}
-						if(j==2)
+						// The dataset number is the last character of column 1, so only single-digit
+						// dataset numbers 1 to 9 are read. For example, "ABC_id_DS2" gives j = 2.
+						int j = int.Parse(rows[1].Substring(rows[1].Length - 1));
+						if (j > datasetNum) datasetNum = j;
+
+						// Drops that last digit and then "_id_DS" to get the gene key, so "ABC_id_DS2"
+						// becomes "ABC". Rows from different datasets that share a key are merged into
+						// one VisHTSData entry.
+						string gene = rows[1].Remove(rows[1].Length-1).Replace("_id_DS","");
+						if (!geneSets.Contains(gene)){
+							geneSets.Add(gene);
+							// A new gene is added at the spare slot, and the array then grows by one
+							// to keep a spare slot at the end.
+							data[cnt] = new VisHTSData();
+							data[cnt].GENE = gene;
+							data[cnt].DESCRIPTOR = rows[2];
+							if(j==1)
+							{
+								data[cnt].CLS_ds1 = int.Parse(rows[3]);
+								// Room for the TMT_Number time points of the first data row.
+								data[cnt].TMT_ds1 = new double[TMT_Number];
+								for (int i = 0; i < TMT_Number; i++) { data[cnt].TMT_ds1[i] = double.Parse(rows[4 + i]); }
+							}
+							if(j==2)
+							{
+								data[cnt].CLS_ds2 = int.Parse(rows[3]);
+								data[cnt].TMT_ds2 = new double[TMT_Number];
+								for (int i = 0; i < TMT_Number; i++) { data[cnt].TMT_ds2[i] = double.Parse(rows[4 + i]); }
+							}
+							if(j==3)
+							{
+								data[cnt].CLS_ds3 = int.Parse(rows[3]);
+								data[cnt].TMT_ds3 = new double[TMT_Number];
+								for (int i = 0; i < TMT_Number; i++) { data[cnt].TMT_ds3[i] = double.Parse(rows[4 + i]); }
+							}
+							if(j==4)
+							{
+								data[cnt].CLS_ds4 = int.Parse(rows[3]);
+								data[cnt].TMT_ds4 = new double[TMT_Number];
+								for (int i = 0; i < TMT_Number; i++) { data[cnt].TMT_ds4[i] = double.Parse(rows[4 + i]); }
+							}
+							cnt++;
+							// The array always ends with one spare, unfilled slot. This is why later
+							// loops stop at data.Length - 1.
+							Array.Resize(ref data, cnt + 1);
+						}
+						else
 						{
-							data[cnt].CLS_ds2 = int.Parse(rows[3]);
-							data[cnt].TMT_ds2 = new double[10];
-							for (int i = 0; i < TMT_Number; i++) { data[cnt].TMT_ds2[i] = double.Parse(rows[4 + i]); }
+							// geneSets and data are filled in the same order, so a gene's list index
+							// is also its index in data.
+							int idx = geneSets.IndexOf(gene);
+							if (j==1)
+							{
+								data[idx].CLS_ds1 = int.Parse(rows[3]);
+								data[idx].TMT_ds1 = new double[TMT_Number];
+								for (int i = 0; i < TMT_Number; i++) { data[idx].TMT_ds1[i] = double.Parse(rows[4 + i]); }
+							}
+							if(j==2)
+							{
+								data[idx].CLS_ds2 = int.Parse(rows[3]);
+								data[idx].TMT_ds2 = new double[TMT_Number];
+								for (int i = 0; i < TMT_Number; i++) { data[idx].TMT_ds2[i] = double.Parse(rows[4 + i]); }
+							}
+							if(j==3)
+							{
+								data[idx].CLS_ds3 = int.Parse(rows[3]);
+								data[idx].TMT_ds3 = new double[TMT_Number];
+								for (int i = 0; i < TMT_Number; i++) { data[idx].TMT_ds3[i] = double.Parse(rows[4 + i]); }
+							}
+							if(j==4)
+							{
+								data[idx].CLS_ds4 = int.Parse(rows[3]);
+								data[idx].TMT_ds4 = new double[TMT_Number];
+								for (int i = 0; i < TMT_Number; i++) { data[idx].TMT_ds4[i] = double.Parse(rows[4 + i]); }
+							}
 						}
-						if(j==3)
-						{
-							data[cnt].CLS_ds3 = int.Parse(rows[3]);
-							data[cnt].TMT_ds3 = new double[10];
-							for (int i = 0; i < TMT_Number; i++) { data[cnt].TMT_ds3[i] = double.Parse(rows[4 + i]); }
-						}
-						if(j==4)
-						{
-							data[cnt].CLS_ds4 = int.Parse(rows[3]);
-							data[cnt].TMT_ds4 = new double[10];
-							for (int i = 0; i < TMT_Number; i++) { data[cnt].TMT_ds4[i] = double.Parse(rows[4 + i]); }
-						}
-						cnt++;
-						// The array always ends with one spare, unfilled slot. This is why later
-						// loops stop at data.Length - 1.
-						Array.Resize(ref data, cnt + 1);
 					}
-					else
-					{
-						// geneSets and data are filled in the same order, so a gene's list index
-						// is also its index in data.
-						int idx = geneSets.IndexOf(gene);
-						if (j==1)
-						{
-							data[idx].CLS_ds1 = int.Parse(rows[3]);
-							data[idx].TMT_ds1 = new double[10];
-							for (int i = 0; i < TMT_Number; i++) { data[idx].TMT_ds1[i] = double.Parse(rows[4 + i]); }
-						}
-						if(j==2)
-						{
-							data[idx].CLS_ds2 = int.Parse(rows[3]);
-							data[idx].TMT_ds2 = new double[10];
-							for (int i = 0; i < TMT_Number; i++) { data[idx].TMT_ds2[i] = double.Parse(rows[4 + i]); }
-						}
-						if(j==3)
-						{
-							data[idx].CLS_ds3 = int.Parse(rows[3]);
-							data[idx].TMT_ds3 = new double[10];
-							for (int i = 0; i < TMT_Number; i++) { data[idx].TMT_ds3[i] = double.Parse(rows[4 + i]); }
-						}
-						if(j==4)
-						{
-							data[idx].CLS_ds4 = int.Parse(rows[3]);
-							data[idx].TMT_ds4 = new double[10];
-							for (int i = 0; i < TMT_Number; i++) { data[idx].TMT_ds4[i] = double.Parse(rows[4 + i]); }
-						}
-					}
+					stsLbl1.Text = "File: " + Path.GetFileName(ofd.FileName) + ", Dataset number: " + datasetNum + ", Cluster number: " + clusterNum + ", Time points: " + TMT_Number;
+					parser.Close();
 				}
-				stsLbl1.Text = "File: " + Path.GetFileName(ofd.FileName) + ", Dataset number: " + datasetNum + ", Cluster number: " + clusterNum + ", Time points: " + TMT_Number;
-				parser.Close();
 			}
 			//Draw each cluster graph, bullseye and protein pointer. 
 			GraphParam g = getGraphParamFromClusterNumber(clusterNum);
@@ -430,6 +433,7 @@ namespace RebuildSuperDataSet
 						else points[j].Y = gHeight - (int)((Ytop - (double)grphYMin) / ((double)grphYMax - (double)grphYMin) * gHeight);
 					}
 					gCls[iCluster - 1].DrawLines(p, points);
+					p.Dispose();
 				}
 				iCluster = data[i].CLS_ds2;
 				if (iCluster != -1)
@@ -449,6 +453,7 @@ namespace RebuildSuperDataSet
 						else points[j].Y = gHeight - (int)((Ytop - (double)grphYMin) / ((double)grphYMax - (double)grphYMin) * gHeight);
 					}
 					gCls[iCluster - 1].DrawLines(p, points);
+					p.Dispose();
 				}
 				iCluster = data[i].CLS_ds3;
 				if (iCluster != -1)
@@ -468,6 +473,7 @@ namespace RebuildSuperDataSet
 						else points[j].Y = gHeight - (int)((Ytop - (double)grphYMin) / ((double)grphYMax - (double)grphYMin) * gHeight);
 					}
 					gCls[iCluster - 1].DrawLines(p, points);
+					p.Dispose();
 				}
 				iCluster = data[i].CLS_ds4;
 				if (iCluster != -1)
@@ -487,6 +493,7 @@ namespace RebuildSuperDataSet
 						else points[j].Y = gHeight - (int)((Ytop - (double)grphYMin) / ((double)grphYMax - (double)grphYMin) * gHeight);
 					}
 					gCls[iCluster - 1].DrawLines(p, points);
+					p.Dispose();
 				}
 			}
 

@@ -75,6 +75,11 @@ namespace RebuildSuperDataSet.Tests
             Run(() => Call(form, "loadSuperDataSetFile_Click"), Close);
             Assert.Equal(status, Get<ToolStripStatusLabel>(form, "stsLbl1").Text);
             Assert.NotNull(Ctl<PictureBox>(form, "pictureBox3"));
+
+            // More than ten time points.
+            string eleven = string.Join(",", Enumerable.Range(1, 11).Select(t => "0." + t % 10));
+            Run(() => Call(form, "loadSuperDataSetFile_Click"), FileName(Csv("No,Gene,Description,Cluster," + eleven, "1,GENEA_id_DS1,desc a,1," + eleven)));
+            Assert.EndsWith("Cluster number: 1, Time points: 11", Get<ToolStripStatusLabel>(form, "stsLbl1").Text);
             form.Close();
         }
 
