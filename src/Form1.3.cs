@@ -73,8 +73,9 @@ namespace RebuildSuperDataSet
         private void cmbBxSub_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Until a cluster has been picked, changing a comparison setting only needs to wait
-            // for the first selection. Nothing is redrawn here.
-            if (prevSelectedCluster == -1)
+            // for the first selection. Nothing is redrawn here, nor while a redraw refills the
+            // boxes one at a time and one of them has no selection yet.
+            if (prevSelectedCluster == -1 || cmbBxSub1.SelectedIndex == -1 || cmbBxSub2.SelectedIndex == -1 || cmbBxSub3.SelectedIndex == -1)
                 return;
 
             // avaiCount is counted but is not read anywhere in this method.

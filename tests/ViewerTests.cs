@@ -148,6 +148,16 @@ namespace RebuildSuperDataSet.Tests
             // GENEA alone in cluster 1 spans the whole height: its first value sits at the bottom.
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)Ctl<PictureBox>(form, "pictureBox1").Image).GetPixel(2, 146).ToArgb());
             form.Close();
+
+            // Three datasets: the redraw recounts the picked cluster under the reset condition boxes.
+            form = Open(Csv(Header, "1,P1_id_DS1,one,1,0.1,0.2,0.3", "2,P1_id_DS2,one,2,0.1,0.2,0.3", "3,P1_id_DS3,one,1,0.1,0.2,0.3"));
+            Call(form, "picBox_Click", Ctl<PictureBox>(form, "pictureBox1"));
+            Get<ComboBox>(form, "cmbBxSub2").SelectedIndex = 0;
+            Assert.Equal("- 1", Get<Label>(form, "lblTicY1").Text);
+            Run(() => Call(form, "menuSetGrphYAxis_Click"), f => f.DialogResult = DialogResult.OK);
+            Assert.Equal("Not same", Get<ComboBox>(form, "cmbBxSub2").Text);
+            Assert.Equal("- 0", Get<Label>(form, "lblTicY1").Text);
+            form.Close();
         }
 
         static Action<Form> Search(string text) => f => { ((Form3)f).textBox1.Text = text; f.DialogResult = DialogResult.OK; };
