@@ -370,44 +370,47 @@ namespace RebuildSuperDataSet
                     // searching "AB" matches "xabc".
                     if(data[i].GENE.ToLower().Contains(searchingGene.ToLower()))
                     {
+                        // first means "no dataset written yet" within this row, so it decides
+                        // whether to add a comma.
+                        bool first = true;
                         if (data[i].CLS_ds1 != -1)
                         {
                             result[0] = "DS-1[cluster " + data[i].CLS_ds1.ToString() + "]";
-                            // The similarProtFound flag does two jobs. Within a row it means "no
-                            // dataset written yet", so it decides whether to add a comma. Across
-                            // rows, it stays true only if no matching row had any cluster, and
-                            // that decides which message box appears.
-                            similarProtFound = false;
+                            first = false;
                         }
                         if (data[i].CLS_ds2 != -1)
                         {
-                            if (similarProtFound)
+                            if (first)
                                 result[1] = "DS-2[cluster " + data[i].CLS_ds2.ToString() + "]";
                             else
                                 result[1] = ", DS-2[cluster " + data[i].CLS_ds2.ToString() + "]";
-                            similarProtFound = false;
+                            first = false;
                         }
                         if (data[i].CLS_ds3 != -1)
                         {
-                            if (similarProtFound)
+                            if (first)
                                 result[2] = "DS-3[cluster " + data[i].CLS_ds3.ToString() + "]";
                             else
                                 result[2] = ", DS-3[cluster " + data[i].CLS_ds3.ToString() + "]";
-                            similarProtFound = false;
+                            first = false;
                         }
                         if (data[i].CLS_ds4 != -1)
                         {
-                            if (similarProtFound)
+                            if (first)
                                 result[3] = "DS-4[cluster " + data[i].CLS_ds4.ToString() + "]";
                             else
                                 result[3] = ", DS-4[cluster " + data[i].CLS_ds4.ToString() + "]";
                         }
                         similarProtein = similarProtein + data[i].GENE + " was found in " + result[0] + result[1] + result[2] + result[3] + "\r\n";
+                        // similarProtFound stays true only while no similar name was found, and
+                        // that decides which message box appears.
+                        similarProtFound = false;
                     }
                 }
-                // The clipboard is written even when nothing similar was found. Clipboard.SetText
-                // needs an STA thread, and the UI thread satisfies that.
-                System.Windows.Forms.Clipboard.SetText("Protein search of " + searchingGene +
+                // The clipboard is written only when something similar was found.
+                // Clipboard.SetText needs an STA thread, and the UI thread satisfies that.
+                if (!similarProtFound)
+                    System.Windows.Forms.Clipboard.SetText("Protein search of " + searchingGene +
                     "\r\nExact same gene was not found.\r\nBut names similar to " + searchingGene + " were found:\r\n\r\n"
                     + similarProtein);
                 if (similarProtFound)
