@@ -4465,7 +4465,7 @@ namespace RebuildSuperDataSet
                         // A total of 0 would make every diameter 0 / 0. Only the empty circle
                         // outline is drawn instead.
                         if (tmpSum == 0)
-                            gr.DrawEllipse(new Pen(Color.Black), new Rectangle(0, 0, bullseyeSize, bullseyeSize));
+                            gr.DrawEllipse(Pens.Black, new Rectangle(0, 0, bullseyeSize, bullseyeSize));
                         else
                         {
                             // Rings are painted from the highest slot down to slot 0. Each circle
@@ -4480,6 +4480,7 @@ namespace RebuildSuperDataSet
                             {
                                 // Each slot's ring is painted in the colour idToColor returns for
                                 // i; slot 0, the centre disc, uses idToColor(0).
+                                brush.Dispose();
                                 brush = new SolidBrush(idToColor(i));
                                 // The double cast keeps the ratio fractional. Plain integer
                                 // division tmpNum / tmpSum would be 0 for every ring except the
@@ -4503,12 +4504,16 @@ namespace RebuildSuperDataSet
 
                         // The frame covers only the bullseyeSize square, not the full bitmap
                         // height.
-                        gr.DrawRectangle(new Pen(Color.Black), new Rectangle(0, 0, bullseyeSize, bullseyeSize));
+                        gr.DrawRectangle(Pens.Black, new Rectangle(0, 0, bullseyeSize, bullseyeSize));
+                        brush.Dispose();
 
                         // Clone hands the PictureBox its own copy, because bm is disposed when the
                         // enclosing using block ends. Assigning bm directly would leave the
-                        // PictureBox holding a disposed bitmap.
+                        // PictureBox holding a disposed bitmap. The previous image is disposed once
+                        // it is replaced.
+                        Image oldImage = picBoxBullsEye.Image;
                         picBoxBullsEye.Image = (Bitmap)bm.Clone();
+                        if (oldImage != null) oldImage.Dispose();
                     }
                 }
                 // The flag is cleared only here, at the end of the multi-dataset path. The

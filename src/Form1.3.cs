@@ -66,6 +66,10 @@ namespace RebuildSuperDataSet
                         picBox.Click += new EventHandler(picBox_Click);
                         this.Controls.Add(picBox);
                     }
+                    bgBrush.Dispose();
+                    rectPen.Dispose();
+                    idFont.Dispose();
+                    idBrush.Dispose();
                 }
             }
         }
@@ -268,24 +272,26 @@ namespace RebuildSuperDataSet
         /// </summary>
         private void menuSetGrphYAxis_Click(object sender, EventArgs e)
         {
-            Form2 setYAxis = new Form2();
-            setYAxis.checkBox1.Checked = useAutoScale;
-            setYAxis.numUpDwnMin.Value = grphYMin;
-            setYAxis.numUpDwnMax.Value = grphYMax;
-            if (setYAxis.ShowDialog() == DialogResult.OK)
+            using (Form2 setYAxis = new Form2())
             {
-                useAutoScale = setYAxis.checkBox1.Checked;
-                if (!useAutoScale)
+                setYAxis.checkBox1.Checked = useAutoScale;
+                setYAxis.numUpDwnMin.Value = grphYMin;
+                setYAxis.numUpDwnMax.Value = grphYMax;
+                if (setYAxis.ShowDialog() == DialogResult.OK)
                 {
-                    grphYMin = setYAxis.numUpDwnMin.Value;
-                    grphYMax = setYAxis.numUpDwnMax.Value;
-                }
-                // The sentFromChangeYAxis flag makes the reload handler redraw with the new axis
-                // range instead of treating this call as a file-load request.
-                if (dataLoaded)
-                {
-                    sentFromChangeYAxis = true;
-                    loadSuperDataSetFile_Click(sender, e);
+                    useAutoScale = setYAxis.checkBox1.Checked;
+                    if (!useAutoScale)
+                    {
+                        grphYMin = setYAxis.numUpDwnMin.Value;
+                        grphYMax = setYAxis.numUpDwnMax.Value;
+                    }
+                    // The sentFromChangeYAxis flag makes the reload handler redraw with the new
+                    // axis range instead of treating this call as a file-load request.
+                    if (dataLoaded)
+                    {
+                        sentFromChangeYAxis = true;
+                        loadSuperDataSetFile_Click(sender, e);
+                    }
                 }
             }
         }
@@ -299,13 +305,15 @@ namespace RebuildSuperDataSet
             if (!dataLoaded)
                 return;
 
-            Form3 prompt = new Form3();
-            if (prompt.ShowDialog() != DialogResult.OK)
-                return;
-            if (prompt.textBox1.Text == "")
-                return;
+            using (Form3 prompt = new Form3())
+            {
+                if (prompt.ShowDialog() != DialogResult.OK)
+                    return;
+                if (prompt.textBox1.Text == "")
+                    return;
 
-            searchingGene = prompt.textBox1.Text;
+                searchingGene = prompt.textBox1.Text;
+            }
 
             //search in genes
             string[] result = { "", "", "", "" };
