@@ -15,9 +15,9 @@ namespace RebuildSuperDataSet {
             saveFileDialog1.FileName = Path.ChangeExtension(this.superDSFile, null) + "-protein_list.csv";
             if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
             // The file is opened for append, so choosing an existing file adds a new block after
-            // its contents instead of replacing them. ASCII encoding turns any non-ASCII character
-            // in memo or description text into '?'.
-            StreamWriter sw = new StreamWriter(saveFileDialog1.FileName, true, System.Text.Encoding.ASCII);
+            // its contents instead of replacing them. UTF-8 keeps non-ASCII memo and description
+            // text.
+            using (StreamWriter sw = new StreamWriter(saveFileDialog1.FileName, true, System.Text.Encoding.UTF8)) {
                     //Output dataset informations
                     sw.WriteLine("-----------------------------------------");
                     sw.WriteLine("[ DATASET INFORMATIONS ]");
@@ -76,15 +76,15 @@ namespace RebuildSuperDataSet {
                     // Rows.Count counts every row, including the new-row placeholder if the grid
                     // shows one.
                     for (int cRow = 0; cRow < dataGridView1.Rows.Count; cRow++) {
-                        // Every cell is read with Value.ToString(), so an empty cell throws and
-                        // leaves the writer unclosed, with the file only partly written.
+                        // Every cell is read with Value.ToString(), so an empty cell throws; the
+                        // using block still closes the writer, with the rows written so far.
                         txt = dataGridView1[0, cRow].Value.ToString() + ',';
                         // Gene_ID and Description are wrapped in double quotes so commas inside
-                        // them stay in one CSV field; a double quote inside the text is not
+                        // them stay in one CSV field; a double quote inside the description is
                         // doubled.
                         txt += ("\"" + dataGridView1[1, cRow].Value.ToString() + "\",");
                         txt = txt + dataGridView1[2, cRow].Value.ToString() + ',';
-                        txt += ("\"" + dataGridView1[3, cRow].Value.ToString() + "\",");
+                        txt += ("\"" + dataGridView1[3, cRow].Value.ToString().Replace("\"", "\"\"") + "\",");
                         for (int j = 1; j < this.TMT_Number; j++) txt = txt + dataGridView1[3 + j, cRow].Value.ToString() + ',';
                         // The last TMT column is written without a trailing comma, so the row ends
                         // exactly under the last header field; TMT_Number 3 reads grid columns 4,
@@ -93,6 +93,7 @@ namespace RebuildSuperDataSet {
                         sw.WriteLine(txt);
                     }
                     sw.Close();
+            }
         }
 
         private void menuExit_Click(object sender, EventArgs e) {
@@ -119,57 +120,58 @@ namespace RebuildSuperDataSet {
                 saveFileDialog1.FileName = Path.ChangeExtension(this.superDSFile, null) + "-append.csv";
                 if (saveFileDialog1.ShowDialog() != DialogResult.OK) return;
                 this.appendFileName = saveFileDialog1.FileName;
-                StreamWriter sw = new StreamWriter(saveFileDialog1.FileName, true, System.Text.Encoding.ASCII);
-                //Output dataset informations
-                sw.WriteLine("-----------------------------------------");
-                sw.WriteLine("[ DATASET INFORMATIONS ]");
-                sw.WriteLine("SuperDS file," + this.superDSFile);
-                sw.WriteLine("Number of Datasets," + this.datasetNum.ToString());
-                sw.WriteLine("Number of Clusters," + this.clusterNum.ToString());
-                sw.WriteLine("Number of Time points," + this.TMT_Number.ToString());
-                sw.WriteLine("Dataset-1," + this.txtBxMemoDS1.Text);
-                if (datasetNum > 1) sw.WriteLine("Dataset-2," + this.txtBxMemoDS2.Text);
-                if (datasetNum > 2) sw.WriteLine("Dataset-3," + this.txtBxMemoDS3.Text);
-                if (datasetNum > 3) sw.WriteLine("Dataset-4," + this.txtBxMemoDS4.Text);
-                sw.WriteLine();
-                sw.WriteLine();
-                sw.WriteLine("-----------------------------------------");
-                sw.WriteLine("[ SELECTING OPTIONS ]");
-                if (this.rdBtnBaseDS1.Checked) i = 1; else if (this.rdBtnBaseDS2.Checked) i = 2; else if (this.rdBtnBaseDS3.Checked) i = 3; else i = 4;
-                sw.WriteLine("Base-DS,Dataset-" + i.ToString() + ",Cluster" + firstCluster.ToString());
-                if (this.datasetNum > 1) {
-                    txt = this.cmbBxSub1.Text;
-                    if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition1," + txt);
-                    else sw.WriteLine("Selecting condition1,Cluster" + txt);
-                }
-                if (this.datasetNum > 2) {
-                    txt = this.cmbBxSub2.Text;
-                    if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition2," + txt);
-                    else sw.WriteLine("Selecting condition2,Cluster" + txt);
-                }
-                if (this.datasetNum > 3) {
-                    txt = this.cmbBxSub3.Text;
-                    if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition3," + txt);
-                    else sw.WriteLine("Selecting condition3,Cluster" + txt);
-                }
-                sw.WriteLine();
-                sw.WriteLine();
-                sw.WriteLine("-----------------------------------------");
-                sw.WriteLine("[ PROTEIN LIST ]");
-                txt = "No,Gene_ID,Cluster,Description,";
-                for (i = 1; i < TMT_Number; i++) txt = txt + "TMT" + i.ToString() + ",";
-                txt = txt + "TMT" + TMT_Number.ToString();
-                sw.WriteLine(txt);
-                for (int cRow = 0; cRow < dataGridView1.Rows.Count; cRow++) {
-                    txt = dataGridView1[0, cRow].Value.ToString() + ',';
-                    txt += ("\"" + dataGridView1[1, cRow].Value.ToString() + "\",");
-                    txt = txt + dataGridView1[2, cRow].Value.ToString() + ',';
-                    txt += ("\"" + dataGridView1[3, cRow].Value.ToString() + "\",");
-                    for (int j = 1; j < TMT_Number; j++) txt = txt + dataGridView1[3 + j, cRow].Value.ToString() + ',';
-                    txt = txt + dataGridView1[3 + TMT_Number, cRow].Value;
+                using (StreamWriter sw = new StreamWriter(saveFileDialog1.FileName, true, System.Text.Encoding.UTF8)) {
+                    //Output dataset informations
+                    sw.WriteLine("-----------------------------------------");
+                    sw.WriteLine("[ DATASET INFORMATIONS ]");
+                    sw.WriteLine("SuperDS file," + this.superDSFile);
+                    sw.WriteLine("Number of Datasets," + this.datasetNum.ToString());
+                    sw.WriteLine("Number of Clusters," + this.clusterNum.ToString());
+                    sw.WriteLine("Number of Time points," + this.TMT_Number.ToString());
+                    sw.WriteLine("Dataset-1," + this.txtBxMemoDS1.Text);
+                    if (datasetNum > 1) sw.WriteLine("Dataset-2," + this.txtBxMemoDS2.Text);
+                    if (datasetNum > 2) sw.WriteLine("Dataset-3," + this.txtBxMemoDS3.Text);
+                    if (datasetNum > 3) sw.WriteLine("Dataset-4," + this.txtBxMemoDS4.Text);
+                    sw.WriteLine();
+                    sw.WriteLine();
+                    sw.WriteLine("-----------------------------------------");
+                    sw.WriteLine("[ SELECTING OPTIONS ]");
+                    if (this.rdBtnBaseDS1.Checked) i = 1; else if (this.rdBtnBaseDS2.Checked) i = 2; else if (this.rdBtnBaseDS3.Checked) i = 3; else i = 4;
+                    sw.WriteLine("Base-DS,Dataset-" + i.ToString() + ",Cluster" + firstCluster.ToString());
+                    if (this.datasetNum > 1) {
+                        txt = this.cmbBxSub1.Text;
+                        if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition1," + txt);
+                        else sw.WriteLine("Selecting condition1,Cluster" + txt);
+                    }
+                    if (this.datasetNum > 2) {
+                        txt = this.cmbBxSub2.Text;
+                        if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition2," + txt);
+                        else sw.WriteLine("Selecting condition2,Cluster" + txt);
+                    }
+                    if (this.datasetNum > 3) {
+                        txt = this.cmbBxSub3.Text;
+                        if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition3," + txt);
+                        else sw.WriteLine("Selecting condition3,Cluster" + txt);
+                    }
+                    sw.WriteLine();
+                    sw.WriteLine();
+                    sw.WriteLine("-----------------------------------------");
+                    sw.WriteLine("[ PROTEIN LIST ]");
+                    txt = "No,Gene_ID,Cluster,Description,";
+                    for (i = 1; i < TMT_Number; i++) txt = txt + "TMT" + i.ToString() + ",";
+                    txt = txt + "TMT" + TMT_Number.ToString();
                     sw.WriteLine(txt);
+                    for (int cRow = 0; cRow < dataGridView1.Rows.Count; cRow++) {
+                        txt = dataGridView1[0, cRow].Value.ToString() + ',';
+                        txt += ("\"" + dataGridView1[1, cRow].Value.ToString() + "\",");
+                        txt = txt + dataGridView1[2, cRow].Value.ToString() + ',';
+                        txt += ("\"" + dataGridView1[3, cRow].Value.ToString().Replace("\"", "\"\"") + "\",");
+                        for (int j = 1; j < TMT_Number; j++) txt = txt + dataGridView1[3 + j, cRow].Value.ToString() + ',';
+                        txt = txt + dataGridView1[3 + TMT_Number, cRow].Value;
+                        sw.WriteLine(txt);
+                    }
+                    sw.Close();
                 }
-                sw.Close();
                 // After Start, only Add and Stop are enabled. This keeps Add from running before
                 // appendFileName is set.
                 menuAppendStart.Enabled = false;
@@ -179,48 +181,49 @@ namespace RebuildSuperDataSet {
             if (sender == this.menuAppendAdd) {
                 // Add writes to the file chosen at Start, which stays stored in appendFileName
                 // until the next Start; only Start and Add enable this item in sequence.
-                StreamWriter sw = new StreamWriter(this.appendFileName, true, System.Text.Encoding.ASCII);
-                // Add skips the dataset information block, so the file has one header from Start
-                // and then one options block and protein list for each Add.
-                sw.WriteLine();
-                sw.WriteLine();
-                sw.WriteLine("-----------------------------------------");
-                sw.WriteLine("[ SELECTING OPTIONS ]");
-                if (this.rdBtnBaseDS1.Checked) i = 1; else if (this.rdBtnBaseDS2.Checked) i = 2; else if (this.rdBtnBaseDS3.Checked) i = 3; else i = 4;
-                sw.WriteLine("Base-DS,Dataset-" + i.ToString() + ",Cluster" + firstCluster.ToString());
-                if (this.datasetNum > 1) {
-                    txt = this.cmbBxSub1.Text;
-                    if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition1," + txt); 
-                    else sw.WriteLine("Selecting condition1,Cluster" + txt);
-                }
-                if (this.datasetNum > 2) {
-                    txt = this.cmbBxSub2.Text;
-                    if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition2," + txt);
-                    else sw.WriteLine("Selecting condition2,Cluster" + txt);
-                }
-                if (this.datasetNum > 3) {
-                    txt = this.cmbBxSub3.Text;
-                    if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition3," + txt);
-                    else sw.WriteLine("Selecting condition3,Cluster" + txt);
-                }
-                sw.WriteLine();
-                sw.WriteLine();
-                sw.WriteLine("-----------------------------------------");
-                sw.WriteLine("[ PROTEIN LIST ]");
-                txt = "No,Gene_ID,Cluster,Description,";
-                for (i = 1; i < TMT_Number; i++) txt = txt + "TMT" + i.ToString() + ",";
-                txt = txt + "TMT" + TMT_Number.ToString();
-                sw.WriteLine(txt);
-                for (int cRow = 0; cRow < dataGridView1.Rows.Count; cRow++) {
-                    txt = dataGridView1[0, cRow].Value.ToString() + ',';
-                    txt += ("\"" + dataGridView1[1, cRow].Value.ToString() + "\",");
-                    txt = txt + dataGridView1[2, cRow].Value.ToString() + ',';
-                    txt += ("\"" + dataGridView1[3, cRow].Value.ToString() + "\",");
-                    for (int j = 1; j < TMT_Number; j++) txt = txt + dataGridView1[3 + j, cRow].Value.ToString() + ',';
-                    txt = txt + dataGridView1[3 + TMT_Number, cRow].Value;
+                using (StreamWriter sw = new StreamWriter(this.appendFileName, true, System.Text.Encoding.UTF8)) {
+                    // Add skips the dataset information block, so the file has one header from
+                    // Start and then one options block and protein list for each Add.
+                    sw.WriteLine();
+                    sw.WriteLine();
+                    sw.WriteLine("-----------------------------------------");
+                    sw.WriteLine("[ SELECTING OPTIONS ]");
+                    if (this.rdBtnBaseDS1.Checked) i = 1; else if (this.rdBtnBaseDS2.Checked) i = 2; else if (this.rdBtnBaseDS3.Checked) i = 3; else i = 4;
+                    sw.WriteLine("Base-DS,Dataset-" + i.ToString() + ",Cluster" + firstCluster.ToString());
+                    if (this.datasetNum > 1) {
+                        txt = this.cmbBxSub1.Text;
+                        if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition1," + txt); 
+                        else sw.WriteLine("Selecting condition1,Cluster" + txt);
+                    }
+                    if (this.datasetNum > 2) {
+                        txt = this.cmbBxSub2.Text;
+                        if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition2," + txt);
+                        else sw.WriteLine("Selecting condition2,Cluster" + txt);
+                    }
+                    if (this.datasetNum > 3) {
+                        txt = this.cmbBxSub3.Text;
+                        if (txt == "Same" || txt == "Not same" || txt == "Not seen") sw.WriteLine("Selecting condition3," + txt);
+                        else sw.WriteLine("Selecting condition3,Cluster" + txt);
+                    }
+                    sw.WriteLine();
+                    sw.WriteLine();
+                    sw.WriteLine("-----------------------------------------");
+                    sw.WriteLine("[ PROTEIN LIST ]");
+                    txt = "No,Gene_ID,Cluster,Description,";
+                    for (i = 1; i < TMT_Number; i++) txt = txt + "TMT" + i.ToString() + ",";
+                    txt = txt + "TMT" + TMT_Number.ToString();
                     sw.WriteLine(txt);
+                    for (int cRow = 0; cRow < dataGridView1.Rows.Count; cRow++) {
+                        txt = dataGridView1[0, cRow].Value.ToString() + ',';
+                        txt += ("\"" + dataGridView1[1, cRow].Value.ToString() + "\",");
+                        txt = txt + dataGridView1[2, cRow].Value.ToString() + ',';
+                        txt += ("\"" + dataGridView1[3, cRow].Value.ToString().Replace("\"", "\"\"") + "\",");
+                        for (int j = 1; j < TMT_Number; j++) txt = txt + dataGridView1[3 + j, cRow].Value.ToString() + ',';
+                        txt = txt + dataGridView1[3 + TMT_Number, cRow].Value;
+                        sw.WriteLine(txt);
+                    }
+                    sw.Close();
                 }
-                sw.Close();
             }
             if (sender == this.menuAppendStop) {
                 // Stop only resets the menu state; the file was already closed by each Start or

@@ -99,7 +99,7 @@ namespace RebuildSuperDataSet
 
 			int rowNum = 0;
 			int datasetCount = 0;
-			using (StreamWriter sw = new StreamWriter(sfd.FileName, false, Encoding.ASCII))
+			using (StreamWriter sw = new StreamWriter(sfd.FileName, false, Encoding.UTF8))
 			{
 				// The header line of the DS-1 file is written as it is.
 				sw.WriteLine(File.ReadLines(txtBxDS[0].Text).First());
@@ -107,7 +107,7 @@ namespace RebuildSuperDataSet
 				{
 					if (txtBxDS[n - 1].Text == "") continue;
 					datasetCount++;
-					using (TextFieldParser parser = new TextFieldParser(txtBxDS[n - 1].Text, Encoding.ASCII))
+					using (TextFieldParser parser = new TextFieldParser(txtBxDS[n - 1].Text, Encoding.UTF8))
 					{
 						parser.SetDelimiters(",");
 						parser.ReadFields();   //ファイルの先頭行を読み捨てる
