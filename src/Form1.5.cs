@@ -116,8 +116,9 @@ namespace RebuildSuperDataSet
                     for (int dataSetIdx = 1; dataSetIdx < dicDataSetInfo.Count + 1; dataSetIdx++)
                     {
                         if (dataSetIdx != subject.SubjectCluster[dataSetIdx - 1]
+                        && subject.SubjectCluster[dataSetIdx - 1] != -1
                         && c.MyDataSetTable[dataSetIdx - 1] != null
-                        && c.MyDataSetTable[subject.SubjectCluster[dataSetIdx - 1]] != null)
+                        && c.MyDataSetTable[subject.SubjectCluster[dataSetIdx - 1] - 1] != null)
                         {
                             rows++;
                         }
@@ -156,7 +157,7 @@ namespace RebuildSuperDataSet
         private int getProteinClusterTableIndex(string clusterTag)
         {
             // The returned index is the key's position in the dictionary's sorted key order, not
-            // its insertion order. Callers use that position to index a protein's MyClusterTable.
+            // its insertion order, so it does not index a protein's own MyClusterTable.
             for (int i = 0; i < dicCluster.Count; i++)
             {
                 if (dicCluster.ElementAt(i).Key == clusterTag)
@@ -250,9 +251,8 @@ namespace RebuildSuperDataSet
         //**************************************************************
         private int searchProtein(string protein, string tag1, string tag2)
         {
-            // i is a position in the global cluster order, while j comes from the protein's own
-            // table. Both are then used to index the same MyClusterTable.
-            int i = getProteinClusterTableIndex(tag1);
+            // Both i and j are positions in the protein's own table, the MyClusterTable they index.
+            int i = seekProteinClusterTag(dicProtein[protein], tag1);
             int j = seekProteinClusterTag(dicProtein[protein], tag2);
 
             // Slot 0 of MyDataSetTable decides presence. The check is on that slot, not on the
@@ -354,8 +354,9 @@ namespace RebuildSuperDataSet
 
                                 // 判定中のdataSetが該当する場合
                                 if (dataSetIdx != subject.SubjectCluster[dataSetIdx - 1]                // 検体クラスタないに所属
+                                && subject.SubjectCluster[dataSetIdx - 1] != -1                         // 未判定は除く
                                 && d.Value.MyClusterTable[i].MyDataSetTable[dataSetIdx - 1] != null     // プロテインの判定対象が存在
-                                && d.Value.MyClusterTable[i].MyDataSetTable[subject.SubjectCluster[dataSetIdx - 1]] != null)   // 検体判定クラスタにもプロテインが存在
+                                && d.Value.MyClusterTable[i].MyDataSetTable[subject.SubjectCluster[dataSetIdx - 1] - 1] != null)   // 検体判定クラスタにもプロテインが存在
                                 {
                                     // プロテインの各フィールド入手
                                     this.dataGridView1.Rows[cnt].Cells["Column2"].Value = d.Value.MyGeneID;                         // GeneID
@@ -381,8 +382,8 @@ namespace RebuildSuperDataSet
                                     }
                                     else
                                    {
-                                        this.dataGridView1.Rows[cnt].Cells["Column4"].Value
-                                            = this.tbl[(int)setNo.TOKEN_EXTRACT1].Select("GeneID='" + d.Key + "'")[0].ItemArray[(int)colNoTokenExtract.DESCRIPTION];                       // description
+                                        // With no row in the extract table the description stays empty.
+                                        this.dataGridView1.Rows[cnt].Cells["Column4"].Value = "";                       // description
                                     }
 
                                     // dataGridView：baseDataSet側の列の処理
